@@ -1,0 +1,4 @@
+public class BikeCamera2
+{
+    public static bool SwitchCamera;
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class BikeControl : MonoBehaviour
+{
+    public float SpeedValu;
+    public bool BrakeValue;
+}

@@ -1,0 +1,4 @@
+public class MotorCamera
+{
+    public static bool SwitchCamera;
+}

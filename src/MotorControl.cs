@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class MotorControl : MonoBehaviour
+{
+    public float SpeedValu;
+    public bool BrakeValue;
+}
